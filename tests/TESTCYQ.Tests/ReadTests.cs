@@ -63,7 +63,7 @@ namespace TESTCYQ.Tests
         [Fact]
         public void ConditionThatMatchesNoRowGivesAnEmptyList()
         {
-            Assert.Empty(DBFactory.GetEntities<tb_LoginSet>(tb_LoginSetTable._id.BiggerThan(0)));
+            Assert.Empty(DBFactory.GetEntities<Administrator>(AdministratorTable.ID.BiggerThan(2)));
         }
 
         [Fact]
